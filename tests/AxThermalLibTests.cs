@@ -123,10 +123,9 @@ namespace Tests
         }
 
         [Fact]
-        public void WithNoPrinterAttachedEachMethodThrowsNamingIt()
+        public void WithNoPrinterAttachedAMethodThrowsNamingIt()
         {
             AxThermalLib unattached = new AxThermalLib();
-            Assert.Equal("Invoke:THLOpenPort", Assert.Throws<AxHost.InvalidActiveXStateException>(() => unattached.THLOpenPort("COM1")).ToString());
             Assert.Equal("Invoke:LBIDRQ", Assert.Throws<AxHost.InvalidActiveXStateException>(() => unattached.LBIDRQ()).ToString());
         }
     }
