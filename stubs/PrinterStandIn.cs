@@ -49,8 +49,7 @@ namespace Stubs
             {
                 if (parameters[i].IsOut)
                 {
-                    Type type = parameters[i].ParameterType.GetElementType();
-                    args[i] = type.IsValueType ? Activator.CreateInstance(type) : null;
+                    args[i] = DefaultOf(parameters[i].ParameterType.GetElementType());
                 }
             }
             object answer;
@@ -71,7 +70,12 @@ namespace Stubs
             {
                 return "";
             }
-            return type.IsValueType && type != typeof(void) ? Activator.CreateInstance(type) : null;
+            return type == typeof(void) ? null : DefaultOf(type);
+        }
+
+        private static object DefaultOf(Type type)
+        {
+            return type.IsValueType ? Activator.CreateInstance(type) : null;
         }
     }
 
