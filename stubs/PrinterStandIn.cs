@@ -28,7 +28,11 @@ namespace Stubs
         /// </summary>
         public static PrinterStandIn AttachTo(AxHost control)
         {
-            FieldInfo ocx = control.GetType().GetField("ocx", BindingFlags.Instance | BindingFlags.NonPublic);
+            FieldInfo ocx = null;
+            for (Type wrapper = control.GetType(); ocx == null; wrapper = wrapper.BaseType)
+            {
+                ocx = wrapper.GetField("ocx", BindingFlags.Instance | BindingFlags.NonPublic);
+            }
             PrinterStandIn printer = new PrinterStandIn(ocx.FieldType);
             ocx.SetValue(control, printer.GetTransparentProxy());
             return printer;

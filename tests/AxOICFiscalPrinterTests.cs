@@ -430,5 +430,18 @@ namespace Tests
             Assert.Equal("PropertyGet:PortName", Assert.Throws<AxHost.InvalidActiveXStateException>(() => unattached.PortName).ToString());
             Assert.Equal("PropertySet:PortName", Assert.Throws<AxHost.InvalidActiveXStateException>(() => unattached.PortName = "COM1").ToString());
         }
+
+        [Fact]
+        public void ACallersSubclassOfTheControlReachesItsPrinter()
+        {
+            ShopPrinter shop = new ShopPrinter();
+            PrinterStandIn shopPrinter = PrinterStandIn.AttachTo(shop);
+            Assert.True(shop.Open());
+            Assert.Equal("Open()", shopPrinter.Journal.Single().ToString());
+        }
+
+        private class ShopPrinter : AxOICFiscalPrinter
+        {
+        }
     }
 }

@@ -1294,7 +1294,7 @@ public AxOICFiscalPrinter() :
         }
         // End of ReceiptItemEx2
 
-        public virtual bool Refresh()
+        public new virtual bool Refresh()
         {
             if (this.ocx == null)
             {
