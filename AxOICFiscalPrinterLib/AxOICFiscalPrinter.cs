@@ -44,7 +44,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PLUReadFirst", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PLUReadFirst(pLUIndex1, pLUIndex2, (OICFiscalPrinterLib.OICFPPLU) pLU);
+            bool p = this.ocx.PLUReadFirst(pLUIndex1, pLUIndex2, pLU);
 
             return p;
             // End of Method PLUReadFirst
@@ -57,7 +57,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PLUReadNext", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PLUReadNext((OICFiscalPrinterLib.OICFPPLU) pLU);
+            bool p = this.ocx.PLUReadNext(pLU);
 
             return p;
             // End of Method PLUReadNext
@@ -304,7 +304,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InvoiceCloseEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.InvoiceCloseEx((OICFiscalPrinterLib.OICFPReceiptSummary) invoiceSummary);
+            bool p = this.ocx.InvoiceCloseEx(invoiceSummary);
 
             return p;
             // End of Method InvoiceCloseEx
@@ -408,7 +408,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CashierShiftReportEx2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.CashierShiftReportEx2((OICFiscalPrinterLib.OICFPCashierReport) cashierReport);
+            bool p = this.ocx.CashierShiftReportEx2(cashierReport);
 
             return p;
             // End of Method CashierShiftReportEx2
@@ -486,7 +486,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NonFiscalPrintout200", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.NonFiscalPrintout200((OICFiscalPrinterLib.OICFPVariantList) flagsAndLines, skipLinesPrintingResultChecking, cancelPreviousNonFiscalPrintout, cashier, checkout, systemNumber, (OICFiscalPrinterLib.OICFPVariantList) footerLines);
+            bool p = this.ocx.NonFiscalPrintout200(flagsAndLines, skipLinesPrintingResultChecking, cancelPreviousNonFiscalPrintout, cashier, checkout, systemNumber, footerLines);
 
             return p;
             // End of Method NonFiscalPrintout200
@@ -549,7 +549,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HUSendPLUData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.HUSendPLUData((OICFiscalPrinterLib.OICFPPLU) pLU);
+            bool p = this.ocx.HUSendPLUData(pLU);
 
             return p;
             // End of Method HUSendPLUData
@@ -692,7 +692,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadAnimationFilesList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReadAnimationFilesList((OICFiscalPrinterLib.OICFPVariantList) fileIds);
+            bool p = this.ocx.ReadAnimationFilesList(fileIds);
 
             return p;
             // End of Method ReadAnimationFilesList
@@ -705,7 +705,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WriteAnimationSchedule", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.WriteAnimationSchedule((OICFiscalPrinterLib.OICFPAnimationSchedule) schedule);
+            bool p = this.ocx.WriteAnimationSchedule(schedule);
 
             return p;
             // End of Method WriteAnimationSchedule
@@ -718,7 +718,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadAnimationSchedule", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReadAnimationSchedule(scheduleId, (OICFiscalPrinterLib.OICFPAnimationSchedule) schedule);
+            bool p = this.ocx.ReadAnimationSchedule(scheduleId, schedule);
 
             return p;
             // End of Method ReadAnimationSchedule
@@ -757,7 +757,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HUReadPayment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.HUReadPayment((OICFiscalPrinterLib.OICFPPayment) item);
+            bool p = this.ocx.HUReadPayment(item);
 
             return p;
             // End of Method HUReadPayment
@@ -1121,7 +1121,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadLastReceiptItems", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReadLastReceiptItems((OICFiscalPrinterLib.OICFPReceipt) receipt);
+            bool p = this.ocx.ReadLastReceiptItems(receipt);
 
             return p;
             // End of Method ReadLastReceiptItems
@@ -1134,7 +1134,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadLastReceiptPaymentForm", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReadLastReceiptPaymentForm(index, (OICFiscalPrinterLib.OICFPAmount) item, ref empty);
+            bool p = this.ocx.ReadLastReceiptPaymentForm(index, item, ref empty);
 
             return p;
             // End of Method ReadLastReceiptPaymentForm
@@ -1147,7 +1147,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadLastReceiptPaymentForms", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReadLastReceiptPaymentForms((OICFiscalPrinterLib.OICFPReceipt) receipt);
+            bool p = this.ocx.ReadLastReceiptPaymentForms(receipt);
 
             return p;
             // End of Method ReadLastReceiptPaymentForms
@@ -1173,7 +1173,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadLastReceiptSummary", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReadLastReceiptSummary((OICFiscalPrinterLib.OICFPReceipt) receipt);
+            bool p = this.ocx.ReadLastReceiptSummary(receipt);
 
             return p;
             // End of Method ReadLastReceiptSummary
@@ -1186,7 +1186,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadOpenReceiptAmount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReadOpenReceiptAmount((OICFiscalPrinterLib.OICFPAmount) amount);
+            bool p = this.ocx.ReadOpenReceiptAmount(amount);
 
             return p;
             // End of Method ReadOpenReceiptAmount
@@ -1212,7 +1212,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadPrinterInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReadPrinterInfo((OICFiscalPrinterLib.OICPrnInfo) info, infoType);
+            bool p = this.ocx.ReadPrinterInfo(info, infoType);
 
             return p;
             // End of Method ReadPrinterInfo
@@ -1274,7 +1274,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReceiptItemEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReceiptItemEx(name, taxRate, price, qtty, qttyUnit, value, discount, (OICFiscalPrinterLib.OICFPDiscountType) discountType);
+            bool p = this.ocx.ReceiptItemEx(name, taxRate, price, qtty, qttyUnit, value, discount, discountType);
 
             return p;
             // End of Method ReceiptItemEx
@@ -1287,7 +1287,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReceiptItemEx2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReceiptItemEx2(name, taxRate, price, qtty, qttyUnit, value, discount, (OICFiscalPrinterLib.OICFPDiscountType) discountType, discountNameIndex, discountName);
+            bool p = this.ocx.ReceiptItemEx2(name, taxRate, price, qtty, qttyUnit, value, discount, discountType, discountNameIndex, discountName);
 
             return p;
             // End of Method ReceiptItemEx2
@@ -1532,7 +1532,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadOptions", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReadOptions((OICFiscalPrinterLib.OICFPOptions) options);
+            bool p = this.ocx.ReadOptions(options);
 
             return p;
             // End of Method ReadOptions
@@ -1545,7 +1545,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WriteOptions", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.WriteOptions((OICFiscalPrinterLib.OICFPOptions) options);
+            bool p = this.ocx.WriteOptions(options);
 
             return p;
             // End of Method WriteOptions
@@ -1571,7 +1571,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintReceiptItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PrintReceiptItem((OICFiscalPrinterLib.OICFPReceiptItem) item);
+            bool p = this.ocx.PrintReceiptItem(item);
 
             return p;
             // End of Method PrintReceiptItem
@@ -1610,7 +1610,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYPrintCustomerRegistration", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYPrintCustomerRegistration((OICFiscalPrinterLib.OICFPLOYCustomerRegistration) data);
+            bool p = this.ocx.LOYPrintCustomerRegistration(data);
 
             return p;
             // End of Method LOYPrintCustomerRegistration
@@ -1623,7 +1623,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYPrintCustomerPassword", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYPrintCustomerPassword((OICFiscalPrinterLib.OICFPLOYCustomerPassword) data);
+            bool p = this.ocx.LOYPrintCustomerPassword(data);
 
             return p;
             // End of Method LOYPrintCustomerPassword
@@ -1636,7 +1636,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYOpenReceipt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYOpenReceipt((OICFiscalPrinterLib.OICFPLOYReceipt) data);
+            bool p = this.ocx.LOYOpenReceipt(data);
 
             return p;
             // End of Method LOYOpenReceipt
@@ -1649,7 +1649,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYPrintReceiptLines", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYPrintReceiptLines((OICFiscalPrinterLib.OICFPLOYReceipt) data);
+            bool p = this.ocx.LOYPrintReceiptLines(data);
 
             return p;
             // End of Method LOYPrintReceiptLines
@@ -1662,7 +1662,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYCloseReceipt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYCloseReceipt((OICFiscalPrinterLib.OICFPLOYReceipt) data);
+            bool p = this.ocx.LOYCloseReceipt(data);
 
             return p;
             // End of Method LOYCloseReceipt
@@ -1675,7 +1675,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYPrintReceiptErrors", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYPrintReceiptErrors((OICFiscalPrinterLib.OICFPLOYReceipt) data);
+            bool p = this.ocx.LOYPrintReceiptErrors(data);
 
             return p;
             // End of Method LOYPrintReceiptErrors
@@ -1701,7 +1701,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PRPOpenReceipt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PRPOpenReceipt((OICFiscalPrinterLib.OICFPPRPReceipt) data);
+            bool p = this.ocx.PRPOpenReceipt(data);
 
             return p;
             // End of Method PRPOpenReceipt
@@ -1714,7 +1714,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PRPPrintReceiptLines", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PRPPrintReceiptLines((OICFiscalPrinterLib.OICFPPRPReceipt) data);
+            bool p = this.ocx.PRPPrintReceiptLines(data);
 
             return p;
             // End of Method PRPPrintReceiptLines
@@ -1727,7 +1727,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PRPCloseReceipt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PRPCloseReceipt((OICFiscalPrinterLib.OICFPPRPReceipt) data);
+            bool p = this.ocx.PRPCloseReceipt(data);
 
             return p;
             // End of Method PRPCloseReceipt
@@ -1740,7 +1740,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PRPPrintReceiptErrors", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PRPPrintReceiptErrors((OICFiscalPrinterLib.OICFPPRPReceipt) data);
+            bool p = this.ocx.PRPPrintReceiptErrors(data);
 
             return p;
             // End of Method PRPPrintReceiptErrors
@@ -1753,7 +1753,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PRPPrintReceipt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PRPPrintReceipt((OICFiscalPrinterLib.OICFPPRPReceipt) data);
+            bool p = this.ocx.PRPPrintReceipt(data);
 
             return p;
             // End of Method PRPPrintReceipt
@@ -1779,7 +1779,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PRPOpenReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PRPOpenReport((OICFiscalPrinterLib.OICFPPRPReportBeg) data);
+            bool p = this.ocx.PRPOpenReport(data);
 
             return p;
             // End of Method PRPOpenReport
@@ -1792,7 +1792,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PRPCloseReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PRPCloseReport((OICFiscalPrinterLib.OICFPPRPReportEnd) data);
+            bool p = this.ocx.PRPCloseReport(data);
 
             return p;
             // End of Method PRPCloseReport
@@ -1805,7 +1805,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PRPPrintReportItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PRPPrintReportItem((OICFiscalPrinterLib.OICFPPRPReportItem) data);
+            bool p = this.ocx.PRPPrintReportItem(data);
 
             return p;
             // End of Method PRPPrintReportItem
@@ -1883,7 +1883,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SDReadFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.SDReadFile(fileName, (OICFiscalPrinterLib.OICFPVariantList) fileData);
+            bool p = this.ocx.SDReadFile(fileName, fileData);
 
             return p;
             // End of Method SDReadFile
@@ -1896,7 +1896,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SDReadIDFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.SDReadIDFile((OICFiscalPrinterLib.OICFPSDIDFile) sDIDFile);
+            bool p = this.ocx.SDReadIDFile(sDIDFile);
 
             return p;
             // End of Method SDReadIDFile
@@ -1935,7 +1935,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InvoiceOpen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.InvoiceOpen((OICFiscalPrinterLib.OICFPInvoiceOpenParameters) parameters);
+            bool p = this.ocx.InvoiceOpen(parameters);
 
             return p;
             // End of Method InvoiceOpen
@@ -1948,7 +1948,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InvoicePrintItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.InvoicePrintItem((OICFiscalPrinterLib.OICFPInvoiceItem) item);
+            bool p = this.ocx.InvoicePrintItem(item);
 
             return p;
             // End of Method InvoicePrintItem
@@ -1961,7 +1961,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InvoiceClose", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.InvoiceClose((OICFiscalPrinterLib.OICFPInvoiceCloseParameters) parameters);
+            bool p = this.ocx.InvoiceClose(parameters);
 
             return p;
             // End of Method InvoiceClose
@@ -2026,7 +2026,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NonFiscalPrintoutItemEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.NonFiscalPrintoutItemEx(printoutID, itemID, flags, (OICFiscalPrinterLib.OICFPVariantList) arguments);
+            bool p = this.ocx.NonFiscalPrintoutItemEx(printoutID, itemID, flags, arguments);
 
             return p;
             // End of Method NonFiscalPrintoutItemEx
@@ -2039,7 +2039,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FMReadFirst", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.FMReadFirst((OICFiscalPrinterLib.OICFPFiscalMemoryRecord) fMRecord, rangeType, rangeBeg);
+            bool p = this.ocx.FMReadFirst(fMRecord, rangeType, rangeBeg);
 
             return p;
             // End of Method FMReadFirst
@@ -2052,7 +2052,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FMReadNext", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.FMReadNext((OICFiscalPrinterLib.OICFPFiscalMemoryRecord) fMRecord);
+            bool p = this.ocx.FMReadNext(fMRecord);
 
             return p;
             // End of Method FMReadNext
@@ -2091,7 +2091,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadTransactionInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReadTransactionInfo(amountsToRead, out transactionState, (OICFiscalPrinterLib.OICFPAmounts) amounts);
+            bool p = this.ocx.ReadTransactionInfo(amountsToRead, out transactionState, amounts);
 
             return p;
             // End of Method ReadTransactionInfo
@@ -2130,7 +2130,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PLUInsert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PLUInsert((OICFiscalPrinterLib.OICFPPLU) pLU);
+            bool p = this.ocx.PLUInsert(pLU);
 
             return p;
             // End of Method PLUInsert
@@ -2224,7 +2224,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DefineFooterTxtSection", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.DefineFooterTxtSection((OICFiscalPrinterLib.OICFPVariantList) lines);
+            bool p = this.ocx.DefineFooterTxtSection(lines);
 
             return p;
             // End of Method DefineFooterTxtSection
@@ -2302,7 +2302,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EFTAuthorize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.EFTAuthorize((OICFiscalPrinterLib.OICFPEFTAuthorization) data);
+            bool p = this.ocx.EFTAuthorize(data);
 
             return p;
             // End of Method EFTAuthorize
@@ -2315,7 +2315,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EFTCloseDetailedReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.EFTCloseDetailedReport((OICFiscalPrinterLib.OICFPEFTDetailedReportEnd) data);
+            bool p = this.ocx.EFTCloseDetailedReport(data);
 
             return p;
             // End of Method EFTCloseDetailedReport
@@ -2328,7 +2328,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EFTClosePeKaOReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.EFTClosePeKaOReport((OICFiscalPrinterLib.OICFPEFTPeKaOReportEnd) data);
+            bool p = this.ocx.EFTClosePeKaOReport(data);
 
             return p;
             // End of Method EFTClosePeKaOReport
@@ -2341,7 +2341,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EFTCloseReconciliationReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.EFTCloseReconciliationReport((OICFiscalPrinterLib.OICFPEFTReconciliationReportEnd) data);
+            bool p = this.ocx.EFTCloseReconciliationReport(data);
 
             return p;
             // End of Method EFTCloseReconciliationReport
@@ -2354,7 +2354,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EFTCloseSummaryReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.EFTCloseSummaryReport((OICFiscalPrinterLib.OICFPEFTSummaryReportEnd) data);
+            bool p = this.ocx.EFTCloseSummaryReport(data);
 
             return p;
             // End of Method EFTCloseSummaryReport
@@ -2380,7 +2380,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EFTFinalize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.EFTFinalize((OICFiscalPrinterLib.OICFPEFTFinalization) data);
+            bool p = this.ocx.EFTFinalize(data);
 
             return p;
             // End of Method EFTFinalize
@@ -2393,7 +2393,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EFTOpenDetailedReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.EFTOpenDetailedReport((OICFiscalPrinterLib.OICFPEFTDetailedReportBeg) data);
+            bool p = this.ocx.EFTOpenDetailedReport(data);
 
             return p;
             // End of Method EFTOpenDetailedReport
@@ -2406,7 +2406,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EFTOpenPeKaOReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.EFTOpenPeKaOReport((OICFiscalPrinterLib.OICFPEFTPeKaOReportBeg) data);
+            bool p = this.ocx.EFTOpenPeKaOReport(data);
 
             return p;
             // End of Method EFTOpenPeKaOReport
@@ -2419,7 +2419,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EFTOpenReconciliationReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.EFTOpenReconciliationReport((OICFiscalPrinterLib.OICFPEFTReconciliationReportBeg) data);
+            bool p = this.ocx.EFTOpenReconciliationReport(data);
 
             return p;
             // End of Method EFTOpenReconciliationReport
@@ -2432,7 +2432,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EFTOpenSummaryReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.EFTOpenSummaryReport((OICFiscalPrinterLib.OICFPEFTSummaryReportBeg) data);
+            bool p = this.ocx.EFTOpenSummaryReport(data);
 
             return p;
             // End of Method EFTOpenSummaryReport
@@ -2445,7 +2445,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EFTPrintDetailedReportItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.EFTPrintDetailedReportItem((OICFiscalPrinterLib.OICFPEFTDetailedReportItem) data);
+            bool p = this.ocx.EFTPrintDetailedReportItem(data);
 
             return p;
             // End of Method EFTPrintDetailedReportItem
@@ -2458,7 +2458,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EFTPrintPeKaOReportItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.EFTPrintPeKaOReportItem((OICFiscalPrinterLib.OICFPEFTPeKaOReportItem) data);
+            bool p = this.ocx.EFTPrintPeKaOReportItem(data);
 
             return p;
             // End of Method EFTPrintPeKaOReportItem
@@ -2471,7 +2471,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EFTPrintReceipt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.EFTPrintReceipt((OICFiscalPrinterLib.OICFPEFTReceipt) data);
+            bool p = this.ocx.EFTPrintReceipt(data);
 
             return p;
             // End of Method EFTPrintReceipt
@@ -2510,7 +2510,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EFTPrintReconciliationReportItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.EFTPrintReconciliationReportItem((OICFiscalPrinterLib.OICFPEFTReconciliationReportItem) data);
+            bool p = this.ocx.EFTPrintReconciliationReportItem(data);
 
             return p;
             // End of Method EFTPrintReconciliationReportItem
@@ -2523,7 +2523,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EFTPrintSummaryReportItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.EFTPrintSummaryReportItem((OICFiscalPrinterLib.OICFPEFTSummaryReportItem) data);
+            bool p = this.ocx.EFTPrintSummaryReportItem(data);
 
             return p;
             // End of Method EFTPrintSummaryReportItem
@@ -2627,7 +2627,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYCloseDetailedReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYCloseDetailedReport((OICFiscalPrinterLib.OICFPLOYDetailedReportEnd) data);
+            bool p = this.ocx.LOYCloseDetailedReport(data);
 
             return p;
             // End of Method LOYCloseDetailedReport
@@ -2653,7 +2653,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYCloseParametersReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYCloseParametersReport((OICFiscalPrinterLib.OICFPLOYParametersReportEnd) data);
+            bool p = this.ocx.LOYCloseParametersReport(data);
 
             return p;
             // End of Method LOYCloseParametersReport
@@ -2666,7 +2666,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYCloseSummaryReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYCloseSummaryReport((OICFiscalPrinterLib.OICFPLOYSummaryReportEnd) data);
+            bool p = this.ocx.LOYCloseSummaryReport(data);
 
             return p;
             // End of Method LOYCloseSummaryReport
@@ -2679,7 +2679,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYOpenDetailedReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYOpenDetailedReport((OICFiscalPrinterLib.OICFPLOYDetailedReportBeg) data);
+            bool p = this.ocx.LOYOpenDetailedReport(data);
 
             return p;
             // End of Method LOYOpenDetailedReport
@@ -2705,7 +2705,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYOpenParametersReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYOpenParametersReport((OICFiscalPrinterLib.OICFPLOYParametersReportBeg) data);
+            bool p = this.ocx.LOYOpenParametersReport(data);
 
             return p;
             // End of Method LOYOpenParametersReport
@@ -2718,7 +2718,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYOpenSummaryReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYOpenSummaryReport((OICFiscalPrinterLib.OICFPLOYSummaryReportBeg) data);
+            bool p = this.ocx.LOYOpenSummaryReport(data);
 
             return p;
             // End of Method LOYOpenSummaryReport
@@ -2731,7 +2731,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYPrintDetailedReportItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYPrintDetailedReportItem((OICFiscalPrinterLib.OICFPLOYDetailedReportItem) data);
+            bool p = this.ocx.LOYPrintDetailedReportItem(data);
 
             return p;
             // End of Method LOYPrintDetailedReportItem
@@ -2744,7 +2744,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYPrintInitializationReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYPrintInitializationReport((OICFiscalPrinterLib.OICFPLOYInitializationReport) data);
+            bool p = this.ocx.LOYPrintInitializationReport(data);
 
             return p;
             // End of Method LOYPrintInitializationReport
@@ -2757,7 +2757,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYPrintOptionsReportItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYPrintOptionsReportItem((OICFiscalPrinterLib.OICFPLOYOptionsReportItem) data);
+            bool p = this.ocx.LOYPrintOptionsReportItem(data);
 
             return p;
             // End of Method LOYPrintOptionsReportItem
@@ -2770,7 +2770,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYPrintParametersReportItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYPrintParametersReportItem((OICFiscalPrinterLib.OICFPLOYParametersReportItem) data);
+            bool p = this.ocx.LOYPrintParametersReportItem(data);
 
             return p;
             // End of Method LOYPrintParametersReportItem
@@ -2783,7 +2783,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYPrintReceipt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYPrintReceipt((OICFiscalPrinterLib.OICFPLOYReceipt) data);
+            bool p = this.ocx.LOYPrintReceipt(data);
 
             return p;
             // End of Method LOYPrintReceipt
@@ -2809,7 +2809,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LOYPrintSummaryReportItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.LOYPrintSummaryReportItem((OICFiscalPrinterLib.OICFPLOYSummaryReportItem) data);
+            bool p = this.ocx.LOYPrintSummaryReportItem(data);
 
             return p;
             // End of Method LOYPrintSummaryReportItem
@@ -2822,7 +2822,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MedicineOrder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.MedicineOrder((OICFiscalPrinterLib.OICFPOrder) order, (OICFiscalPrinterLib.OICFPStaff) staff, printFlags, copyCount);
+            bool p = this.ocx.MedicineOrder(order, staff, printFlags, copyCount);
 
             return p;
             // End of Method MedicineOrder
@@ -2835,7 +2835,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MedicineValuation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.MedicineValuation(action, (OICFiscalPrinterLib.OICFPMedicine) drug, (OICFiscalPrinterLib.OICFPValuation) valuation, (OICFiscalPrinterLib.OICFPStaff) staff, printFlags, cut);
+            bool p = this.ocx.MedicineValuation(action, drug, valuation, staff, printFlags, cut);
 
             return p;
             // End of Method MedicineValuation
@@ -2848,7 +2848,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NonFiscalPrintoutItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.NonFiscalPrintoutItem(printoutID, itemID, (OICFiscalPrinterLib.OICFPVariantList) arguments);
+            bool p = this.ocx.NonFiscalPrintoutItem(printoutID, itemID, arguments);
 
             return p;
             // End of Method NonFiscalPrintoutItem
@@ -2939,7 +2939,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenReceiptEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.OpenReceiptEx((OICFiscalPrinterLib.OICFPReceiptType) rcpType, (OICFiscalPrinterLib.OICFPReceiptMode) rcpMode, itemsCount);
+            bool p = this.ocx.OpenReceiptEx(rcpType, rcpMode, itemsCount);
 
             return p;
             // End of Method OpenReceiptEx
@@ -2991,7 +2991,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PaymentItemEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PaymentItemEx((OICFiscalPrinterLib.OICFPAmount) amount);
+            bool p = this.ocx.PaymentItemEx(amount);
 
             return p;
             // End of Method PaymentItemEx
@@ -3017,7 +3017,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PeriodicalReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PeriodicalReport(fromDate, toDate, ((OICFiscalPrinterLib.OICFPReportType) reportType));
+            bool p = this.ocx.PeriodicalReport(fromDate, toDate, reportType);
 
             return p;
             // End of Method PeriodicalReport
@@ -3043,7 +3043,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PeriodicalReportByNo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PeriodicalReportByNo(fromNo, toNo, ((OICFiscalPrinterLib.OICFPReportType) reportType));
+            bool p = this.ocx.PeriodicalReportByNo(fromNo, toNo, reportType);
 
             return p;
             // End of Method PeriodicalReportByNo
@@ -3056,7 +3056,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PharmacyCashReport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PharmacyCashReport((OICFiscalPrinterLib.OICFPCashReport) cashReport);
+            bool p = this.ocx.PharmacyCashReport(cashReport);
 
             return p;
             // End of Method PharmacyCashReport
@@ -3069,7 +3069,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PharmacyCloseReceipt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PharmacyCloseReceipt((OICFiscalPrinterLib.OICFPReceiptSummary) receiptSummary);
+            bool p = this.ocx.PharmacyCloseReceipt(receiptSummary);
 
             return p;
             // End of Method PharmacyCloseReceipt
@@ -3108,7 +3108,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrescriptionValuation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.PrescriptionValuation(action, (OICFiscalPrinterLib.OICFPPrescription) prescription, (OICFiscalPrinterLib.OICFPValuation) valuation, (OICFiscalPrinterLib.OICFPStaff) staff, printFlags);
+            bool p = this.ocx.PrescriptionValuation(action, prescription, valuation, staff, printFlags);
 
             return p;
             // End of Method PrescriptionValuation
@@ -3296,7 +3296,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadEFTAuthorizationStatus", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReadEFTAuthorizationStatus((OICFiscalPrinterLib.OICFPEFTAuthorizationStatus) status);
+            bool p = this.ocx.ReadEFTAuthorizationStatus(status);
 
             return p;
             // End of Method ReadEFTAuthorizationStatus
@@ -3322,7 +3322,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadFiscalMemoryRecord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReadFiscalMemoryRecord((OICFiscalPrinterLib.OICFPFiscalMemoryRecord) fMRecord);
+            bool p = this.ocx.ReadFiscalMemoryRecord(fMRecord);
 
             return p;
             // End of Method ReadFiscalMemoryRecord
@@ -3335,7 +3335,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadLastReceipt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReadLastReceipt((OICFiscalPrinterLib.OICFPReceipt) receipt);
+            bool p = this.ocx.ReadLastReceipt(receipt);
 
             return p;
             // End of Method ReadLastReceipt
@@ -3348,7 +3348,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadLastReceiptDeposit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReadLastReceiptDeposit(index, (OICFiscalPrinterLib.OICFPDeposit) item, ref empty);
+            bool p = this.ocx.ReadLastReceiptDeposit(index, item, ref empty);
 
             return p;
             // End of Method ReadLastReceiptDeposit
@@ -3361,7 +3361,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadLastReceiptDeposits", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReadLastReceiptDeposits((OICFiscalPrinterLib.OICFPReceipt) receipt);
+            bool p = this.ocx.ReadLastReceiptDeposits(receipt);
 
             return p;
             // End of Method ReadLastReceiptDeposits
@@ -3374,7 +3374,7 @@ public AxOICFiscalPrinter() :
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadLastReceiptItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = this.ocx.ReadLastReceiptItem(index, (OICFiscalPrinterLib.OICFPReceiptItem) item, ref empty);
+            bool p = this.ocx.ReadLastReceiptItem(index, item, ref empty);
 
             return p;
             // End of Method ReadLastReceiptItem
