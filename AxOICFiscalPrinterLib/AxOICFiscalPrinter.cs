@@ -34,7 +34,6 @@ public AxOICFiscalPrinter() :
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ProcessBrokerFiles", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.ProcessBrokerFiles();
-            // End of ProcessBrokerFiles
         }
         // End of ProcessBrokerFiles
 
@@ -47,7 +46,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PLUReadFirst(pLUIndex1, pLUIndex2, pLU);
 
             return p;
-            // End of Method PLUReadFirst
         }
         // End of PLUReadFirst
 
@@ -60,7 +58,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PLUReadNext(pLU);
 
             return p;
-            // End of Method PLUReadNext
         }
         // End of PLUReadNext
 
@@ -73,7 +70,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PLUPrint(pLUIndex1, pLUIndex2);
 
             return p;
-            // End of Method PLUPrint
         }
         // End of PLUPrint
 
@@ -86,7 +82,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SQOpenNFPrintout(title, flags);
 
             return p;
-            // End of Method SQOpenNFPrintout
         }
         // End of SQOpenNFPrintout
 
@@ -99,7 +94,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SQPrintNFPrintoutLine(text, flags);
 
             return p;
-            // End of Method SQPrintNFPrintoutLine
         }
         // End of SQPrintNFPrintoutLine
 
@@ -112,7 +106,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SQCloseNFPrintout();
 
             return p;
-            // End of Method SQCloseNFPrintout
         }
         // End of SQCloseNFPrintout
 
@@ -125,7 +118,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PrintDailyReportX();
 
             return p;
-            // End of Method PrintDailyReportX
         }
         // End of PrintDailyReportX
 
@@ -138,7 +130,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadPLUDBInfo(out totalPLUCount, out currentPLUCount, out precision);
 
             return p;
-            // End of Method ReadPLUDBInfo
         }
         // End of ReadPLUDBInfo
 
@@ -151,7 +142,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ChangeLanguage(languageID);
 
             return p;
-            // End of Method ChangeLanguage
         }
         // End of ChangeLanguage
 
@@ -164,7 +154,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PrintLastReceiptCopy();
 
             return p;
-            // End of Method PrintLastReceiptCopy
         }
         // End of PrintLastReceiptCopy
 
@@ -177,7 +166,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICFPPLU p = ((OICFiscalPrinterLib.OICFPPLU) this.ocx.CreatePLU());
 
             return p;
-            // End of Method CreatePLU
         }
         // End of CreatePLU
 
@@ -190,7 +178,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PLUEndOfData();
 
             return p;
-            // End of Method PLUEndOfData
         }
         // End of PLUEndOfData
 
@@ -203,7 +190,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SQCancelNFPrintout();
 
             return p;
-            // End of Method SQCancelNFPrintout
         }
         // End of SQCancelNFPrintout
 
@@ -216,7 +202,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadDocumentInfoEx(out number, out zeroTotals, out invoiceNumber);
 
             return p;
-            // End of Method ReadDocumentInfoEx
         }
         // End of ReadDocumentInfoEx
 
@@ -229,7 +214,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadInvoicesCount(out invoicesCount);
 
             return p;
-            // End of Method ReadInvoicesCount
         }
         // End of ReadInvoicesCount
 
@@ -242,7 +226,6 @@ public AxOICFiscalPrinter() :
             string p = ((string) this.ocx.ReadDLEStatusS());
 
             return p;
-            // End of Method ReadDLEStatusS
         }
         // End of ReadDLEStatusS
 
@@ -255,7 +238,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CanPrintInvoices();
 
             return p;
-            // End of Method CanPrintInvoices
         }
         // End of CanPrintInvoices
 
@@ -268,7 +250,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetBarCodeHeight(barCodeType, barCodeHeight);
 
             return p;
-            // End of Method SetBarCodeHeight
         }
         // End of SetBarCodeHeight
 
@@ -281,7 +262,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.GetInvoicesFunctionality(out functionality);
 
             return p;
-            // End of Method GetInvoicesFunctionality
         }
         // End of GetInvoicesFunctionality
 
@@ -294,7 +274,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICFPReceiptSummary p = ((OICFiscalPrinterLib.OICFPReceiptSummary) this.ocx.CreateInvoiceSummary());
 
             return p;
-            // End of Method CreateInvoiceSummary
         }
         // End of CreateInvoiceSummary
 
@@ -307,7 +286,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.InvoiceCloseEx(invoiceSummary);
 
             return p;
-            // End of Method InvoiceCloseEx
         }
         // End of InvoiceCloseEx
 
@@ -320,7 +298,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.InvoiceFinalize(endType);
 
             return p;
-            // End of Method InvoiceFinalize
         }
         // End of InvoiceFinalize
 
@@ -333,7 +310,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.WriteBitmap(bitmapType, bitmapId, bitmapAttrs, bitmapFileName);
 
             return p;
-            // End of Method WriteBitmap
         }
         // End of WriteBitmap
 
@@ -346,7 +322,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadBitmap(bitmapType, bitmapId, bitmapFileName);
 
             return p;
-            // End of Method ReadBitmap
         }
         // End of ReadBitmap
 
@@ -359,7 +334,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.DeleteBitmap(bitmapType, bitmapId);
 
             return p;
-            // End of Method DeleteBitmap
         }
         // End of DeleteBitmap
 
@@ -372,7 +346,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadBitmapCRC(bitmapType, bitmapId, out cRC);
 
             return p;
-            // End of Method ReadBitmapCRC
         }
         // End of ReadBitmapCRC
 
@@ -385,7 +358,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadPrintedPaperLength(out millimetres);
 
             return p;
-            // End of Method ReadPrintedPaperLength
         }
         // End of ReadPrintedPaperLength
 
@@ -398,7 +370,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ResetPrintedPaperLength();
 
             return p;
-            // End of Method ResetPrintedPaperLength
         }
         // End of ResetPrintedPaperLength
 
@@ -411,7 +382,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CashierShiftReportEx2(cashierReport);
 
             return p;
-            // End of Method CashierShiftReportEx2
         }
         // End of CashierShiftReportEx2
 
@@ -424,7 +394,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.WriteAnimationFile(fileName, fileId);
 
             return p;
-            // End of Method WriteAnimationFile
         }
         // End of WriteAnimationFile
 
@@ -437,7 +406,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadAnimationFileCRC(fileId, out cRC);
 
             return p;
-            // End of Method ReadAnimationFileCRC
         }
         // End of ReadAnimationFileCRC
 
@@ -450,7 +418,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.DeleteAnimationFile(fileId);
 
             return p;
-            // End of Method DeleteAnimationFile
         }
         // End of DeleteAnimationFile
 
@@ -463,7 +430,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetActiveAnimation(fileId);
 
             return p;
-            // End of Method SetActiveAnimation
         }
         // End of SetActiveAnimation
 
@@ -476,7 +442,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PrintCustomerIdentifier(identifierType, identifier);
 
             return p;
-            // End of Method PrintCustomerIdentifier
         }
         // End of PrintCustomerIdentifier
 
@@ -489,7 +454,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.NonFiscalPrintout200(flagsAndLines, skipLinesPrintingResultChecking, cancelPreviousNonFiscalPrintout, cashier, checkout, systemNumber, footerLines);
 
             return p;
-            // End of Method NonFiscalPrintout200
         }
         // End of NonFiscalPrintout200
 
@@ -502,7 +466,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CalculateBitmapCRC(deviceName, bitmapFileName, out cRC);
 
             return p;
-            // End of Method CalculateBitmapCRC
         }
         // End of CalculateBitmapCRC
 
@@ -513,7 +476,6 @@ public AxOICFiscalPrinter() :
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowTransmissionLog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.ShowTransmissionLog();
-            // End of ShowTransmissionLog
         }
         // End of ShowTransmissionLog
 
@@ -526,7 +488,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PrepareBitmapForDevice(deviceName, inputBitmapFileName, outputBitmapFileName, addCRCToOutputBitmapFileName);
 
             return p;
-            // End of Method PrepareBitmapForDevice
         }
         // End of PrepareBitmapForDevice
 
@@ -539,7 +500,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.HUReadPLUCode(out code);
 
             return p;
-            // End of Method HUReadPLUCode
         }
         // End of HUReadPLUCode
 
@@ -552,7 +512,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.HUSendPLUData(pLU);
 
             return p;
-            // End of Method HUSendPLUData
         }
         // End of HUSendPLUData
 
@@ -565,7 +524,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.HUSendPLUTandemCode(code);
 
             return p;
-            // End of Method HUSendPLUTandemCode
         }
         // End of HUSendPLUTandemCode
 
@@ -578,7 +536,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.HUSendPLUDiscountCardMessage(text);
 
             return p;
-            // End of Method HUSendPLUDiscountCardMessage
         }
         // End of HUSendPLUDiscountCardMessage
 
@@ -591,7 +548,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadPC2NotificationInfoEx(ref mode, ref modeEx, ref lockMode);
 
             return p;
-            // End of Method ReadPC2NotificationInfoEx
         }
         // End of ReadPC2NotificationInfoEx
 
@@ -604,7 +560,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetPC2NotificationModeEx(action, mode, modeEx, lockMode);
 
             return p;
-            // End of Method SetPC2NotificationModeEx
         }
         // End of SetPC2NotificationModeEx
 
@@ -617,7 +572,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadDeviceUniqueID(out uniqueID);
 
             return p;
-            // End of Method ReadDeviceUniqueID
         }
         // End of ReadDeviceUniqueID
 
@@ -630,7 +584,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CheckDrawer(drawerID, out status);
 
             return p;
-            // End of Method CheckDrawer
         }
         // End of CheckDrawer
 
@@ -643,7 +596,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ResetDrawerOpenCounter(drawerID);
 
             return p;
-            // End of Method ResetDrawerOpenCounter
         }
         // End of ResetDrawerOpenCounter
 
@@ -656,7 +608,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadDrawerOpenCounter(drawerID, out openCounter);
 
             return p;
-            // End of Method ReadDrawerOpenCounter
         }
         // End of ReadDrawerOpenCounter
 
@@ -669,7 +620,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadVersionEx(versionType, out device, out version);
 
             return p;
-            // End of Method ReadVersionEx
         }
         // End of ReadVersionEx
 
@@ -682,7 +632,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.DeleteAllAnimationFiles();
 
             return p;
-            // End of Method DeleteAllAnimationFiles
         }
         // End of DeleteAllAnimationFiles
 
@@ -695,7 +644,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadAnimationFilesList(fileIds);
 
             return p;
-            // End of Method ReadAnimationFilesList
         }
         // End of ReadAnimationFilesList
 
@@ -708,7 +656,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.WriteAnimationSchedule(schedule);
 
             return p;
-            // End of Method WriteAnimationSchedule
         }
         // End of WriteAnimationSchedule
 
@@ -721,7 +668,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadAnimationSchedule(scheduleId, schedule);
 
             return p;
-            // End of Method ReadAnimationSchedule
         }
         // End of ReadAnimationSchedule
 
@@ -734,7 +680,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICFPAnimationSchedule p = ((OICFiscalPrinterLib.OICFPAnimationSchedule) this.ocx.CreateAnimationSchedule());
 
             return p;
-            // End of Method CreateAnimationSchedule
         }
         // End of CreateAnimationSchedule
 
@@ -747,7 +692,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.OpenNonFiscalPrintoutEx(printoutID, headerID, useLeftMargin);
 
             return p;
-            // End of Method OpenNonFiscalPrintoutEx
         }
         // End of OpenNonFiscalPrintoutEx
 
@@ -760,7 +704,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.HUReadPayment(item);
 
             return p;
-            // End of Method HUReadPayment
         }
         // End of HUReadPayment
 
@@ -773,7 +716,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICFPPayment p = ((OICFiscalPrinterLib.OICFPPayment) this.ocx.CreatePayment());
 
             return p;
-            // End of Method CreatePayment
         }
         // End of CreatePayment
 
@@ -786,7 +728,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.HUSendErrorMessage(text);
 
             return p;
-            // End of Method HUSendErrorMessage
         }
         // End of HUSendErrorMessage
 
@@ -799,7 +740,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadActiveAnimation(out fileId);
 
             return p;
-            // End of Method ReadActiveAnimation
         }
         // End of ReadActiveAnimation
 
@@ -812,7 +752,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetActiveAnimationIndex(animationIndex);
 
             return p;
-            // End of Method SetActiveAnimationIndex
         }
         // End of SetActiveAnimationIndex
 
@@ -825,7 +764,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetAnimationActivity(animationActivity);
 
             return p;
-            // End of Method SetAnimationActivity
         }
         // End of SetAnimationActivity
 
@@ -838,7 +776,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetLoudness(volumeLevel);
 
             return p;
-            // End of Method SetLoudness
         }
         // End of SetLoudness
 
@@ -851,7 +788,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetChangeControl(controlChange);
 
             return p;
-            // End of Method SetChangeControl
         }
         // End of SetChangeControl
 
@@ -864,7 +800,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetCuttingMode(cuttingMode);
 
             return p;
-            // End of Method SetCuttingMode
         }
         // End of SetCuttingMode
 
@@ -877,7 +812,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetDelayBetweenReceiptAndAnimation(delayBetweenReceiptAndAnimation);
 
             return p;
-            // End of Method SetDelayBetweenReceiptAndAnimation
         }
         // End of SetDelayBetweenReceiptAndAnimation
 
@@ -890,7 +824,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetDisplayBacklightIntensity(displayBacklightIntensity);
 
             return p;
-            // End of Method SetDisplayBacklightIntensity
         }
         // End of SetDisplayBacklightIntensity
 
@@ -903,7 +836,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetDisplayContrast(displayContrast);
 
             return p;
-            // End of Method SetDisplayContrast
         }
         // End of SetDisplayContrast
 
@@ -916,7 +848,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetInterfaceStyle(interfaceStyle);
 
             return p;
-            // End of Method SetInterfaceStyle
         }
         // End of SetInterfaceStyle
 
@@ -929,7 +860,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetInvoiceItemFormat(invoiceItemFormat);
 
             return p;
-            // End of Method SetInvoiceItemFormat
         }
         // End of SetInvoiceItemFormat
 
@@ -942,7 +872,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetInvoiceMargin(invoiceMargin);
 
             return p;
-            // End of Method SetInvoiceMargin
         }
         // End of SetInvoiceMargin
 
@@ -955,7 +884,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetInvoiceFlags(invoiceFlags);
 
             return p;
-            // End of Method SetInvoiceFlags
         }
         // End of SetInvoiceFlags
 
@@ -968,7 +896,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetKeyboardBacklightIntensity(keyboardBacklightIntensity);
 
             return p;
-            // End of Method SetKeyboardBacklightIntensity
         }
         // End of SetKeyboardBacklightIntensity
 
@@ -981,7 +908,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetPrintoutContrast(printoutContrast);
 
             return p;
-            // End of Method SetPrintoutContrast
         }
         // End of SetPrintoutContrast
 
@@ -994,7 +920,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetPrintoutFontThickness(printoutFontThickness);
 
             return p;
-            // End of Method SetPrintoutFontThickness
         }
         // End of SetPrintoutFontThickness
 
@@ -1007,7 +932,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetPrintoutFontWidth(printoutFontWidth);
 
             return p;
-            // End of Method SetPrintoutFontWidth
         }
         // End of SetPrintoutFontWidth
 
@@ -1020,7 +944,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetPrintoutTitleFontThickness(printoutTitleFontThickness);
 
             return p;
-            // End of Method SetPrintoutTitleFontThickness
         }
         // End of SetPrintoutTitleFontThickness
 
@@ -1033,7 +956,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetPrintoutUnderlines(printoutUnderlines);
 
             return p;
-            // End of Method SetPrintoutUnderlines
         }
         // End of SetPrintoutUnderlines
 
@@ -1046,7 +968,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetPrintoutWidth(printoutWidth);
 
             return p;
-            // End of Method SetPrintoutWidth
         }
         // End of SetPrintoutWidth
 
@@ -1059,7 +980,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetProtocol(protocol);
 
             return p;
-            // End of Method SetProtocol
         }
         // End of SetProtocol
 
@@ -1072,7 +992,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetReceiptDisplayFont(receiptDisplayFont);
 
             return p;
-            // End of Method SetReceiptDisplayFont
         }
         // End of SetReceiptDisplayFont
 
@@ -1085,7 +1004,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetReceiptGraphicalFooter(indexOfGraphic);
 
             return p;
-            // End of Method SetReceiptGraphicalFooter
         }
         // End of SetReceiptGraphicalFooter
 
@@ -1098,7 +1016,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetReceiptItemFormat(receiptItemFormat);
 
             return p;
-            // End of Method SetReceiptItemFormat
         }
         // End of SetReceiptItemFormat
 
@@ -1111,7 +1028,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PrintDocumentsFromECopy(rangeType, documentType, dataSource, rangeBeg, rangeEnd);
 
             return p;
-            // End of Method PrintDocumentsFromECopy
         }
         // End of PrintDocumentsFromECopy
 
@@ -1124,7 +1040,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadLastReceiptItems(receipt);
 
             return p;
-            // End of Method ReadLastReceiptItems
         }
         // End of ReadLastReceiptItems
 
@@ -1137,7 +1052,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadLastReceiptPaymentForm(index, item, ref empty);
 
             return p;
-            // End of Method ReadLastReceiptPaymentForm
         }
         // End of ReadLastReceiptPaymentForm
 
@@ -1150,7 +1064,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadLastReceiptPaymentForms(receipt);
 
             return p;
-            // End of Method ReadLastReceiptPaymentForms
         }
         // End of ReadLastReceiptPaymentForms
 
@@ -1163,7 +1076,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTReadLastReceiptData(out paymentAmount, out discountAmount, out pOSName, out cashierName, out receiptNumber);
 
             return p;
-            // End of Method EFTReadLastReceiptData
         }
         // End of EFTReadLastReceiptData
 
@@ -1176,7 +1088,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadLastReceiptSummary(receipt);
 
             return p;
-            // End of Method ReadLastReceiptSummary
         }
         // End of ReadLastReceiptSummary
 
@@ -1189,7 +1100,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadOpenReceiptAmount(amount);
 
             return p;
-            // End of Method ReadOpenReceiptAmount
         }
         // End of ReadOpenReceiptAmount
 
@@ -1202,7 +1112,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadPC2NotificationInfo(ref mode, ref lockMode);
 
             return p;
-            // End of Method ReadPC2NotificationInfo
         }
         // End of ReadPC2NotificationInfo
 
@@ -1215,7 +1124,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadPrinterInfo(info, infoType);
 
             return p;
-            // End of Method ReadPrinterInfo
         }
         // End of ReadPrinterInfo
 
@@ -1228,7 +1136,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadVersion(ref device, ref version);
 
             return p;
-            // End of Method ReadVersion
         }
         // End of ReadVersion
 
@@ -1241,7 +1148,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReceiptItem(name, taxRate, price, qtty, qttyUnit, itemValue);
 
             return p;
-            // End of Method ReceiptItem
         }
         // End of ReceiptItem
 
@@ -1264,7 +1170,6 @@ public AxOICFiscalPrinter() :
             bool p = ((bool) _Method.Invoke(this.ocx, _ParamList));
 
             return p;
-            // End of Method ReceiptItemEx
         }
         // End of ReceiptItemEx
 
@@ -1277,7 +1182,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReceiptItemEx(name, taxRate, price, qtty, qttyUnit, value, discount, discountType);
 
             return p;
-            // End of Method ReceiptItemEx
         }
         // End of ReceiptItemEx
 
@@ -1290,7 +1194,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReceiptItemEx2(name, taxRate, price, qtty, qttyUnit, value, discount, discountType, discountNameIndex, discountName);
 
             return p;
-            // End of Method ReceiptItemEx2
         }
         // End of ReceiptItemEx2
 
@@ -1303,7 +1206,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.Refresh();
 
             return p;
-            // End of Method Refresh
         }
         // End of Refresh
 
@@ -1316,7 +1218,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.RefreshPrinterInfo();
 
             return p;
-            // End of Method RefreshPrinterInfo
         }
         // End of RefreshPrinterInfo
 
@@ -1327,7 +1228,6 @@ public AxOICFiscalPrinter() :
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ResetPort", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.ResetPort();
-            // End of ResetPort
         }
         // End of ResetPort
 
@@ -1340,7 +1240,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.RestoreLoginInfo();
 
             return p;
-            // End of Method RestoreLoginInfo
         }
         // End of RestoreLoginInfo
 
@@ -1353,7 +1252,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.Send(packet);
 
             return p;
-            // End of Method Send
         }
         // End of Send
 
@@ -1366,7 +1264,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetAuthorizationCode(code);
 
             return p;
-            // End of Method SetAuthorizationCode
         }
         // End of SetAuthorizationCode
 
@@ -1379,7 +1276,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetDiscountCalculationMethod(method);
 
             return p;
-            // End of Method SetDiscountCalculationMethod
         }
         // End of SetDiscountCalculationMethod
 
@@ -1392,7 +1288,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetFirstFiscalMemoryRecordByDate(dateTime);
 
             return p;
-            // End of Method SetFirstFiscalMemoryRecordByDate
         }
         // End of SetFirstFiscalMemoryRecordByDate
 
@@ -1405,7 +1300,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetFirstFiscalMemoryRecordByNo(number);
 
             return p;
-            // End of Method SetFirstFiscalMemoryRecordByNo
         }
         // End of SetFirstFiscalMemoryRecordByNo
 
@@ -1418,7 +1312,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetPC2NotificationMode(action, mode, lockMode);
 
             return p;
-            // End of Method SetPC2NotificationMode
         }
         // End of SetPC2NotificationMode
 
@@ -1431,7 +1324,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetPeriodicalServiceDate(daysToService, phoneNumber);
 
             return p;
-            // End of Method SetPeriodicalServiceDate
         }
         // End of SetPeriodicalServiceDate
 
@@ -1444,7 +1336,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetReceiptDiscount(discountType, discountValue, discountName);
 
             return p;
-            // End of Method SetReceiptDiscount
         }
         // End of SetReceiptDiscount
 
@@ -1457,7 +1348,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetSubtotalDiscount(subtotal, discountType, discountValue, discountNameType, discountName);
 
             return p;
-            // End of Method SetSubtotalDiscount
         }
         // End of SetSubtotalDiscount
 
@@ -1470,7 +1360,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SetTaxRateDiscount(taxRateName, taxRateSale, discountType, discountValue, discountNameType, discountName);
 
             return p;
-            // End of Method SetTaxRateDiscount
         }
         // End of SetTaxRateDiscount
 
@@ -1483,7 +1372,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SyncClocks();
 
             return p;
-            // End of Method SyncClocks
         }
         // End of SyncClocks
 
@@ -1496,7 +1384,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.WaitForPC2Notification(checkInterval, waitTimeout, ref powerOff);
 
             return p;
-            // End of Method WaitForPC2Notification
         }
         // End of WaitForPC2Notification
 
@@ -1509,7 +1396,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.AUXPortGetLineState(port, line, out state);
 
             return p;
-            // End of Method AUXPortGetLineState
         }
         // End of AUXPortGetLineState
 
@@ -1522,7 +1408,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.AUXPortSetLineState(port, line, state);
 
             return p;
-            // End of Method AUXPortSetLineState
         }
         // End of AUXPortSetLineState
 
@@ -1535,7 +1420,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadOptions(options);
 
             return p;
-            // End of Method ReadOptions
         }
         // End of ReadOptions
 
@@ -1548,7 +1432,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.WriteOptions(options);
 
             return p;
-            // End of Method WriteOptions
         }
         // End of WriteOptions
 
@@ -1561,7 +1444,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.AUXPortSetup(port, configString);
 
             return p;
-            // End of Method AUXPortSetup
         }
         // End of AUXPortSetup
 
@@ -1574,7 +1456,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PrintReceiptItem(item);
 
             return p;
-            // End of Method PrintReceiptItem
         }
         // End of PrintReceiptItem
 
@@ -1587,7 +1468,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICFPReceiptItem p = ((OICFiscalPrinterLib.OICFPReceiptItem) this.ocx.CreateReceiptItem());
 
             return p;
-            // End of Method CreateReceiptItem
         }
         // End of CreateReceiptItem
 
@@ -1600,7 +1480,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICFPOptions p = ((OICFiscalPrinterLib.OICFPOptions) this.ocx.CreateOptions());
 
             return p;
-            // End of Method CreateOptions
         }
         // End of CreateOptions
 
@@ -1613,7 +1492,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYPrintCustomerRegistration(data);
 
             return p;
-            // End of Method LOYPrintCustomerRegistration
         }
         // End of LOYPrintCustomerRegistration
 
@@ -1626,7 +1504,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYPrintCustomerPassword(data);
 
             return p;
-            // End of Method LOYPrintCustomerPassword
         }
         // End of LOYPrintCustomerPassword
 
@@ -1639,7 +1516,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYOpenReceipt(data);
 
             return p;
-            // End of Method LOYOpenReceipt
         }
         // End of LOYOpenReceipt
 
@@ -1652,7 +1528,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYPrintReceiptLines(data);
 
             return p;
-            // End of Method LOYPrintReceiptLines
         }
         // End of LOYPrintReceiptLines
 
@@ -1665,7 +1540,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYCloseReceipt(data);
 
             return p;
-            // End of Method LOYCloseReceipt
         }
         // End of LOYCloseReceipt
 
@@ -1678,7 +1552,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYPrintReceiptErrors(data);
 
             return p;
-            // End of Method LOYPrintReceiptErrors
         }
         // End of LOYPrintReceiptErrors
 
@@ -1691,7 +1564,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadDLEStatusV(ref onLine, ref paperOut, ref error);
 
             return p;
-            // End of Method ReadDLEStatusV
         }
         // End of ReadDLEStatusV
 
@@ -1704,7 +1576,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PRPOpenReceipt(data);
 
             return p;
-            // End of Method PRPOpenReceipt
         }
         // End of PRPOpenReceipt
 
@@ -1717,7 +1588,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PRPPrintReceiptLines(data);
 
             return p;
-            // End of Method PRPPrintReceiptLines
         }
         // End of PRPPrintReceiptLines
 
@@ -1730,7 +1600,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PRPCloseReceipt(data);
 
             return p;
-            // End of Method PRPCloseReceipt
         }
         // End of PRPCloseReceipt
 
@@ -1743,7 +1612,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PRPPrintReceiptErrors(data);
 
             return p;
-            // End of Method PRPPrintReceiptErrors
         }
         // End of PRPPrintReceiptErrors
 
@@ -1756,7 +1624,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PRPPrintReceipt(data);
 
             return p;
-            // End of Method PRPPrintReceipt
         }
         // End of PRPPrintReceipt
 
@@ -1769,7 +1636,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PRPPrintReceiptDuplicate();
 
             return p;
-            // End of Method PRPPrintReceiptDuplicate
         }
         // End of PRPPrintReceiptDuplicate
 
@@ -1782,7 +1648,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PRPOpenReport(data);
 
             return p;
-            // End of Method PRPOpenReport
         }
         // End of PRPOpenReport
 
@@ -1795,7 +1660,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PRPCloseReport(data);
 
             return p;
-            // End of Method PRPCloseReport
         }
         // End of PRPCloseReport
 
@@ -1808,7 +1672,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PRPPrintReportItem(data);
 
             return p;
-            // End of Method PRPPrintReportItem
         }
         // End of PRPPrintReportItem
 
@@ -1821,7 +1684,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SDReadFirst(ref buffer, rangeType, sDFolder, rangeBeg, rangeEnd);
 
             return p;
-            // End of Method SDReadFirst
         }
         // End of SDReadFirst
 
@@ -1834,7 +1696,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SDReadNext(ref buffer);
 
             return p;
-            // End of Method SDReadNext
         }
         // End of SDReadNext
 
@@ -1847,7 +1708,6 @@ public AxOICFiscalPrinter() :
             string p = ((string) this.ocx.SDFileName());
 
             return p;
-            // End of Method SDFileName
         }
         // End of SDFileName
 
@@ -1860,7 +1720,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SDEndOfFile();
 
             return p;
-            // End of Method SDEndOfFile
         }
         // End of SDEndOfFile
 
@@ -1873,7 +1732,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SDEndOfData();
 
             return p;
-            // End of Method SDEndOfData
         }
         // End of SDEndOfData
 
@@ -1886,7 +1744,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SDReadFile(fileName, fileData);
 
             return p;
-            // End of Method SDReadFile
         }
         // End of SDReadFile
 
@@ -1899,7 +1756,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SDReadIDFile(sDIDFile);
 
             return p;
-            // End of Method SDReadIDFile
         }
         // End of SDReadIDFile
 
@@ -1912,7 +1768,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICFPSDIDFile p = ((OICFiscalPrinterLib.OICFPSDIDFile) this.ocx.CreateSDIDFile());
 
             return p;
-            // End of Method CreateSDIDFile
         }
         // End of CreateSDIDFile
 
@@ -1925,7 +1780,6 @@ public AxOICFiscalPrinter() :
             int p = this.ocx.SDPacketIndex();
 
             return p;
-            // End of Method SDPacketIndex
         }
         // End of SDPacketIndex
 
@@ -1938,7 +1792,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.InvoiceOpen(parameters);
 
             return p;
-            // End of Method InvoiceOpen
         }
         // End of InvoiceOpen
 
@@ -1951,7 +1804,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.InvoicePrintItem(item);
 
             return p;
-            // End of Method InvoicePrintItem
         }
         // End of InvoicePrintItem
 
@@ -1964,7 +1816,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.InvoiceClose(parameters);
 
             return p;
-            // End of Method InvoiceClose
         }
         // End of InvoiceClose
 
@@ -1977,7 +1828,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.InvoiceCancel();
 
             return p;
-            // End of Method InvoiceCancel
         }
         // End of InvoiceCancel
 
@@ -1990,7 +1840,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICFPInvoiceOpenParameters p = ((OICFiscalPrinterLib.OICFPInvoiceOpenParameters) this.ocx.CreateInvoiceOpenParameters());
 
             return p;
-            // End of Method CreateInvoiceOpenParameters
         }
         // End of CreateInvoiceOpenParameters
 
@@ -2003,7 +1852,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICFPInvoiceItem p = ((OICFiscalPrinterLib.OICFPInvoiceItem) this.ocx.CreateInvoiceItem());
 
             return p;
-            // End of Method CreateInvoiceItem
         }
         // End of CreateInvoiceItem
 
@@ -2016,7 +1864,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICFPInvoiceCloseParameters p = ((OICFiscalPrinterLib.OICFPInvoiceCloseParameters) this.ocx.CreateInvoiceCloseParameters());
 
             return p;
-            // End of Method CreateInvoiceCloseParameters
         }
         // End of CreateInvoiceCloseParameters
 
@@ -2029,7 +1876,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.NonFiscalPrintoutItemEx(printoutID, itemID, flags, arguments);
 
             return p;
-            // End of Method NonFiscalPrintoutItemEx
         }
         // End of NonFiscalPrintoutItemEx
 
@@ -2042,7 +1888,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.FMReadFirst(fMRecord, rangeType, rangeBeg);
 
             return p;
-            // End of Method FMReadFirst
         }
         // End of FMReadFirst
 
@@ -2055,7 +1900,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.FMReadNext(fMRecord);
 
             return p;
-            // End of Method FMReadNext
         }
         // End of FMReadNext
 
@@ -2068,7 +1912,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.FMEndOfData();
 
             return p;
-            // End of Method FMEndOfData
         }
         // End of FMEndOfData
 
@@ -2081,7 +1924,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadDocumentInfo(out number, out zeroTotals);
 
             return p;
-            // End of Method ReadDocumentInfo
         }
         // End of ReadDocumentInfo
 
@@ -2094,7 +1936,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadTransactionInfo(amountsToRead, out transactionState, amounts);
 
             return p;
-            // End of Method ReadTransactionInfo
         }
         // End of ReadTransactionInfo
 
@@ -2107,7 +1948,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadInvoiceItemInfo(infoType, itemNumber, out amount);
 
             return p;
-            // End of Method ReadInvoiceItemInfo
         }
         // End of ReadInvoiceItemInfo
 
@@ -2120,7 +1960,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.SelectTotalsToRead(totalsToRead);
 
             return p;
-            // End of Method SelectTotalsToRead
         }
         // End of SelectTotalsToRead
 
@@ -2133,7 +1972,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PLUInsert(pLU);
 
             return p;
-            // End of Method PLUInsert
         }
         // End of PLUInsert
 
@@ -2146,7 +1984,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PLUDelete(pLUIndex1, pLUIndex2);
 
             return p;
-            // End of Method PLUDelete
         }
         // End of PLUDelete
 
@@ -2159,7 +1996,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICFPReceiptSummary p = ((OICFiscalPrinterLib.OICFPReceiptSummary) this.ocx.CreateReceiptSummary());
 
             return p;
-            // End of Method CreateReceiptSummary
         }
         // End of CreateReceiptSummary
 
@@ -2172,7 +2008,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICFPVariantList p = ((OICFiscalPrinterLib.OICFPVariantList) this.ocx.CreateVariantList());
 
             return p;
-            // End of Method CreateVariantList
         }
         // End of CreateVariantList
 
@@ -2185,7 +2020,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.DailyReport();
 
             return p;
-            // End of Method DailyReport
         }
         // End of DailyReport
 
@@ -2201,7 +2035,6 @@ public AxOICFiscalPrinter() :
             bool p = ((bool) _Method.Invoke(this.ocx, _ParamList));
 
             return p;
-            // End of Method DailyReportEx
         }
         // End of DailyReportEx
 
@@ -2214,7 +2047,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.DailyReportEx(presentDate);
 
             return p;
-            // End of Method DailyReportEx
         }
         // End of DailyReportEx
 
@@ -2227,7 +2059,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.DefineFooterTxtSection(lines);
 
             return p;
-            // End of Method DefineFooterTxtSection
         }
         // End of DefineFooterTxtSection
 
@@ -2240,7 +2071,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.DepositItem(depositType, name, price, quantity, quantityUnit, value);
 
             return p;
-            // End of Method DepositItem
         }
         // End of DepositItem
 
@@ -2253,7 +2083,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.DepositItem2(depositType, name, price, quantity, quantityUnit, value);
 
             return p;
-            // End of Method DepositItem2
         }
         // End of DepositItem2
 
@@ -2266,7 +2095,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.DisplayText(text);
 
             return p;
-            // End of Method DisplayText
         }
         // End of DisplayText
 
@@ -2279,7 +2107,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.DisplayTextEx(displayIndex, text, 1, false);
 
             return p;
-            // End of Method DisplayTextEx
         }
         // End of DisplayTextEx
 
@@ -2292,7 +2119,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.DisplayTextEx(displayIndex, text, lineNumber, scroll);
 
             return p;
-            // End of Method DisplayTextEx
         }
         // End of DisplayTextEx
 
@@ -2305,7 +2131,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTAuthorize(data);
 
             return p;
-            // End of Method EFTAuthorize
         }
         // End of EFTAuthorize
 
@@ -2318,7 +2143,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTCloseDetailedReport(data);
 
             return p;
-            // End of Method EFTCloseDetailedReport
         }
         // End of EFTCloseDetailedReport
 
@@ -2331,7 +2155,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTClosePeKaOReport(data);
 
             return p;
-            // End of Method EFTClosePeKaOReport
         }
         // End of EFTClosePeKaOReport
 
@@ -2344,7 +2167,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTCloseReconciliationReport(data);
 
             return p;
-            // End of Method EFTCloseReconciliationReport
         }
         // End of EFTCloseReconciliationReport
 
@@ -2357,7 +2179,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTCloseSummaryReport(data);
 
             return p;
-            // End of Method EFTCloseSummaryReport
         }
         // End of EFTCloseSummaryReport
 
@@ -2370,7 +2191,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTControlPanel(ref errorCode, ref message);
 
             return p;
-            // End of Method EFTControlPanel
         }
         // End of EFTControlPanel
 
@@ -2383,7 +2203,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTFinalize(data);
 
             return p;
-            // End of Method EFTFinalize
         }
         // End of EFTFinalize
 
@@ -2396,7 +2215,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTOpenDetailedReport(data);
 
             return p;
-            // End of Method EFTOpenDetailedReport
         }
         // End of EFTOpenDetailedReport
 
@@ -2409,7 +2227,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTOpenPeKaOReport(data);
 
             return p;
-            // End of Method EFTOpenPeKaOReport
         }
         // End of EFTOpenPeKaOReport
 
@@ -2422,7 +2239,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTOpenReconciliationReport(data);
 
             return p;
-            // End of Method EFTOpenReconciliationReport
         }
         // End of EFTOpenReconciliationReport
 
@@ -2435,7 +2251,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTOpenSummaryReport(data);
 
             return p;
-            // End of Method EFTOpenSummaryReport
         }
         // End of EFTOpenSummaryReport
 
@@ -2448,7 +2263,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTPrintDetailedReportItem(data);
 
             return p;
-            // End of Method EFTPrintDetailedReportItem
         }
         // End of EFTPrintDetailedReportItem
 
@@ -2461,7 +2275,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTPrintPeKaOReportItem(data);
 
             return p;
-            // End of Method EFTPrintPeKaOReportItem
         }
         // End of EFTPrintPeKaOReportItem
 
@@ -2474,7 +2287,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTPrintReceipt(data);
 
             return p;
-            // End of Method EFTPrintReceipt
         }
         // End of EFTPrintReceipt
 
@@ -2487,7 +2299,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTPrintReceiptDuplicate();
 
             return p;
-            // End of Method EFTPrintReceiptDuplicate
         }
         // End of EFTPrintReceiptDuplicate
 
@@ -2500,7 +2311,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTPrintReconciliationReportDuplicate();
 
             return p;
-            // End of Method EFTPrintReconciliationReportDuplicate
         }
         // End of EFTPrintReconciliationReportDuplicate
 
@@ -2513,7 +2323,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTPrintReconciliationReportItem(data);
 
             return p;
-            // End of Method EFTPrintReconciliationReportItem
         }
         // End of EFTPrintReconciliationReportItem
 
@@ -2526,7 +2335,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.EFTPrintSummaryReportItem(data);
 
             return p;
-            // End of Method EFTPrintSummaryReportItem
         }
         // End of EFTPrintSummaryReportItem
 
@@ -2539,7 +2347,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.Feed(linesCount);
 
             return p;
-            // End of Method Feed
         }
         // End of Feed
 
@@ -2552,7 +2359,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.FinalizeReceipt(endType);
 
             return p;
-            // End of Method FinalizeReceipt
         }
         // End of FinalizeReceipt
 
@@ -2565,7 +2371,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.FinalizeReceiptPaymentItems();
 
             return p;
-            // End of Method FinalizeReceiptPaymentItems
         }
         // End of FinalizeReceiptPaymentItems
 
@@ -2578,7 +2383,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.FooterTextItem(footerType, text);
 
             return p;
-            // End of Method FooterTextItem
         }
         // End of FooterTextItem
 
@@ -2591,7 +2395,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.GetPC2NotificationFlags(ref flags);
 
             return p;
-            // End of Method GetPC2NotificationFlags
         }
         // End of GetPC2NotificationFlags
 
@@ -2604,7 +2407,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.InitPC2Port();
 
             return p;
-            // End of Method InitPC2Port
         }
         // End of InitPC2Port
 
@@ -2617,7 +2419,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.IsSupported(feature);
 
             return p;
-            // End of Method IsSupported
         }
         // End of IsSupported
 
@@ -2630,7 +2431,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYCloseDetailedReport(data);
 
             return p;
-            // End of Method LOYCloseDetailedReport
         }
         // End of LOYCloseDetailedReport
 
@@ -2643,7 +2443,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYCloseOptionsReport();
 
             return p;
-            // End of Method LOYCloseOptionsReport
         }
         // End of LOYCloseOptionsReport
 
@@ -2656,7 +2455,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYCloseParametersReport(data);
 
             return p;
-            // End of Method LOYCloseParametersReport
         }
         // End of LOYCloseParametersReport
 
@@ -2669,7 +2467,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYCloseSummaryReport(data);
 
             return p;
-            // End of Method LOYCloseSummaryReport
         }
         // End of LOYCloseSummaryReport
 
@@ -2682,7 +2479,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYOpenDetailedReport(data);
 
             return p;
-            // End of Method LOYOpenDetailedReport
         }
         // End of LOYOpenDetailedReport
 
@@ -2695,7 +2491,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYOpenOptionsReport();
 
             return p;
-            // End of Method LOYOpenOptionsReport
         }
         // End of LOYOpenOptionsReport
 
@@ -2708,7 +2503,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYOpenParametersReport(data);
 
             return p;
-            // End of Method LOYOpenParametersReport
         }
         // End of LOYOpenParametersReport
 
@@ -2721,7 +2515,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYOpenSummaryReport(data);
 
             return p;
-            // End of Method LOYOpenSummaryReport
         }
         // End of LOYOpenSummaryReport
 
@@ -2734,7 +2527,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYPrintDetailedReportItem(data);
 
             return p;
-            // End of Method LOYPrintDetailedReportItem
         }
         // End of LOYPrintDetailedReportItem
 
@@ -2747,7 +2539,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYPrintInitializationReport(data);
 
             return p;
-            // End of Method LOYPrintInitializationReport
         }
         // End of LOYPrintInitializationReport
 
@@ -2760,7 +2551,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYPrintOptionsReportItem(data);
 
             return p;
-            // End of Method LOYPrintOptionsReportItem
         }
         // End of LOYPrintOptionsReportItem
 
@@ -2773,7 +2563,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYPrintParametersReportItem(data);
 
             return p;
-            // End of Method LOYPrintParametersReportItem
         }
         // End of LOYPrintParametersReportItem
 
@@ -2786,7 +2575,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYPrintReceipt(data);
 
             return p;
-            // End of Method LOYPrintReceipt
         }
         // End of LOYPrintReceipt
 
@@ -2799,7 +2587,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYPrintReceiptDuplicate();
 
             return p;
-            // End of Method LOYPrintReceiptDuplicate
         }
         // End of LOYPrintReceiptDuplicate
 
@@ -2812,7 +2599,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.LOYPrintSummaryReportItem(data);
 
             return p;
-            // End of Method LOYPrintSummaryReportItem
         }
         // End of LOYPrintSummaryReportItem
 
@@ -2825,7 +2611,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.MedicineOrder(order, staff, printFlags, copyCount);
 
             return p;
-            // End of Method MedicineOrder
         }
         // End of MedicineOrder
 
@@ -2838,7 +2623,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.MedicineValuation(action, drug, valuation, staff, printFlags, cut);
 
             return p;
-            // End of Method MedicineValuation
         }
         // End of MedicineValuation
 
@@ -2851,7 +2635,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.NonFiscalPrintoutItem(printoutID, itemID, arguments);
 
             return p;
-            // End of Method NonFiscalPrintoutItem
         }
         // End of NonFiscalPrintoutItem
 
@@ -2864,7 +2647,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.Open();
 
             return p;
-            // End of Method Open
         }
         // End of Open
 
@@ -2877,7 +2659,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.OpenDrawer(0);
 
             return p;
-            // End of Method OpenDrawer
         }
         // End of OpenDrawer
 
@@ -2890,7 +2671,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.OpenDrawer(drawerID);
 
             return p;
-            // End of Method OpenDrawer
         }
         // End of OpenDrawer
 
@@ -2903,7 +2683,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.OpenNonFiscalPrintout(printoutID, headerID);
 
             return p;
-            // End of Method OpenNonFiscalPrintout
         }
         // End of OpenNonFiscalPrintout
 
@@ -2916,7 +2695,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.OpenReceipt();
 
             return p;
-            // End of Method OpenReceipt
         }
         // End of OpenReceipt
 
@@ -2929,7 +2707,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.OpenReceiptEx(default(OICFiscalPrinterLib.OICFPReceiptType), default(OICFiscalPrinterLib.OICFPReceiptMode), 0);
 
             return p;
-            // End of Method OpenReceiptEx
         }
         // End of OpenReceiptEx
 
@@ -2942,7 +2719,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.OpenReceiptEx(rcpType, rcpMode, itemsCount);
 
             return p;
-            // End of Method OpenReceiptEx
         }
         // End of OpenReceiptEx
 
@@ -2955,7 +2731,6 @@ public AxOICFiscalPrinter() :
             string p = ((string) this.ocx.Packet(data, addCRC, addFrame));
 
             return p;
-            // End of Method Packet
         }
         // End of Packet
 
@@ -2968,7 +2743,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PaymentCashEUR(eURExchangeRate, eURReceiptTotal, eURCash, eURRest, rest);
 
             return p;
-            // End of Method PaymentCashEUR
         }
         // End of PaymentCashEUR
 
@@ -2981,7 +2755,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PaymentItem(amountType, name, value);
 
             return p;
-            // End of Method PaymentItem
         }
         // End of PaymentItem
 
@@ -2994,7 +2767,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PaymentItemEx(amount);
 
             return p;
-            // End of Method PaymentItemEx
         }
         // End of PaymentItemEx
 
@@ -3007,7 +2779,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PeriodicalReport(fromDate, toDate, default(OICFiscalPrinterLib.OICFPReportType));
 
             return p;
-            // End of Method PeriodicalReport
         }
         // End of PeriodicalReport
 
@@ -3020,7 +2791,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PeriodicalReport(fromDate, toDate, reportType);
 
             return p;
-            // End of Method PeriodicalReport
         }
         // End of PeriodicalReport
 
@@ -3033,7 +2803,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PeriodicalReportByNo(fromNo, toNo, default(OICFiscalPrinterLib.OICFPReportType));
 
             return p;
-            // End of Method PeriodicalReportByNo
         }
         // End of PeriodicalReportByNo
 
@@ -3046,7 +2815,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PeriodicalReportByNo(fromNo, toNo, reportType);
 
             return p;
-            // End of Method PeriodicalReportByNo
         }
         // End of PeriodicalReportByNo
 
@@ -3059,7 +2827,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PharmacyCashReport(cashReport);
 
             return p;
-            // End of Method PharmacyCashReport
         }
         // End of PharmacyCashReport
 
@@ -3072,7 +2839,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PharmacyCloseReceipt(receiptSummary);
 
             return p;
-            // End of Method PharmacyCloseReceipt
         }
         // End of PharmacyCloseReceipt
 
@@ -3085,7 +2851,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PharmacyOpenReceipt();
 
             return p;
-            // End of Method PharmacyOpenReceipt
         }
         // End of PharmacyOpenReceipt
 
@@ -3098,7 +2863,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PharmacyReceiptItem(name, taxRate, price, qtty, qttyUnit, value, charge, prescription);
 
             return p;
-            // End of Method PharmacyReceiptItem
         }
         // End of PharmacyReceiptItem
 
@@ -3111,7 +2875,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.PrescriptionValuation(action, prescription, valuation, staff, printFlags);
 
             return p;
-            // End of Method PrescriptionValuation
         }
         // End of PrescriptionValuation
 
@@ -3124,7 +2887,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ProgramClock(presentTime);
 
             return p;
-            // End of Method ProgramClock
         }
         // End of ProgramClock
 
@@ -3137,7 +2899,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ProgramExchangeRate(currencyName, exchangeRate);
 
             return p;
-            // End of Method ProgramExchangeRate
         }
         // End of ProgramExchangeRate
 
@@ -3150,7 +2911,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ProgramHeader(headerValue, 0, 0);
 
             return p;
-            // End of Method ProgramHeader
         }
         // End of ProgramHeader
 
@@ -3163,7 +2923,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ProgramHeader(headerValue, headerIndex, headerOptions);
 
             return p;
-            // End of Method ProgramHeader
         }
         // End of ProgramHeader
 
@@ -3182,7 +2941,6 @@ public AxOICFiscalPrinter() :
             bool p = ((bool) _Method.Invoke(this.ocx, _ParamList));
 
             return p;
-            // End of Method ProgramIDNo
         }
         // End of ProgramIDNo
 
@@ -3195,7 +2953,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ProgramIDNo(iDNoValue, iDNoIndex, iDNoOptions, iDNoText);
 
             return p;
-            // End of Method ProgramIDNo
         }
         // End of ProgramIDNo
 
@@ -3208,7 +2965,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ProgramTaxRates(tAXARate, -1, -1, -1, -1, -1, -1, -1, -1, -1);
 
             return p;
-            // End of Method ProgramTaxRates
         }
         // End of ProgramTaxRates
 
@@ -3221,7 +2977,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ProgramTaxRates(tAXARate, tAXBRate, tAXCRate, tAXDRate, tAXERate, tAXFRate, tAXGRate, tAXHRate, tAXIRate, tAXJRate);
 
             return p;
-            // End of Method ProgramTaxRates
         }
         // End of ProgramTaxRates
 
@@ -3234,7 +2989,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ProgramTaxRatesEx(rates, rateNames, rateInfos);
 
             return p;
-            // End of Method ProgramTaxRatesEx
         }
         // End of ProgramTaxRatesEx
 
@@ -3247,7 +3001,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ProgramTaxRatesExIR();
 
             return p;
-            // End of Method ProgramTaxRatesExIR
         }
         // End of ProgramTaxRatesExIR
 
@@ -3260,7 +3013,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.Read(ref packet, length, terminator);
 
             return p;
-            // End of Method Read
         }
         // End of Read
 
@@ -3273,7 +3025,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadClock(ref clock);
 
             return p;
-            // End of Method ReadClock
         }
         // End of ReadClock
 
@@ -3286,7 +3037,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadDLEStatus(ref onLine, ref paperOut, ref error);
 
             return p;
-            // End of Method ReadDLEStatus
         }
         // End of ReadDLEStatus
 
@@ -3299,7 +3049,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadEFTAuthorizationStatus(status);
 
             return p;
-            // End of Method ReadEFTAuthorizationStatus
         }
         // End of ReadEFTAuthorizationStatus
 
@@ -3312,7 +3061,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadExchangeRate(currencyName, ref exchangeRate);
 
             return p;
-            // End of Method ReadExchangeRate
         }
         // End of ReadExchangeRate
 
@@ -3325,7 +3073,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadFiscalMemoryRecord(fMRecord);
 
             return p;
-            // End of Method ReadFiscalMemoryRecord
         }
         // End of ReadFiscalMemoryRecord
 
@@ -3338,7 +3085,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadLastReceipt(receipt);
 
             return p;
-            // End of Method ReadLastReceipt
         }
         // End of ReadLastReceipt
 
@@ -3351,7 +3097,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadLastReceiptDeposit(index, item, ref empty);
 
             return p;
-            // End of Method ReadLastReceiptDeposit
         }
         // End of ReadLastReceiptDeposit
 
@@ -3364,7 +3109,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadLastReceiptDeposits(receipt);
 
             return p;
-            // End of Method ReadLastReceiptDeposits
         }
         // End of ReadLastReceiptDeposits
 
@@ -3377,7 +3121,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ReadLastReceiptItem(index, item, ref empty);
 
             return p;
-            // End of Method ReadLastReceiptItem
         }
         // End of ReadLastReceiptItem
 
@@ -3390,7 +3133,6 @@ public AxOICFiscalPrinter() :
             double p = ((double) this.ocx.get_IRPrnTaxRates(0));
 
             return p;
-            // End of Method get_IRPrnTaxRates
         }
         // End of get_IRPrnTaxRates
 
@@ -3403,7 +3145,6 @@ public AxOICFiscalPrinter() :
             double p = ((double) this.ocx.get_IRPrnTaxRates(i));
 
             return p;
-            // End of Method get_IRPrnTaxRates
         }
         // End of get_IRPrnTaxRates
 
@@ -3416,7 +3157,6 @@ public AxOICFiscalPrinter() :
             string p = this.ocx.get_IRPrnTaxRateNames(0);
 
             return p;
-            // End of Method get_IRPrnTaxRateNames
         }
         // End of get_IRPrnTaxRateNames
 
@@ -3429,7 +3169,6 @@ public AxOICFiscalPrinter() :
             string p = this.ocx.get_IRPrnTaxRateNames(i);
 
             return p;
-            // End of Method get_IRPrnTaxRateNames
         }
         // End of get_IRPrnTaxRateNames
 
@@ -3442,7 +3181,6 @@ public AxOICFiscalPrinter() :
             decimal p = this.ocx.get_IRPrnSaleTotals(0);
 
             return p;
-            // End of Method get_IRPrnSaleTotals
         }
         // End of get_IRPrnSaleTotals
 
@@ -3455,7 +3193,6 @@ public AxOICFiscalPrinter() :
             decimal p = this.ocx.get_IRPrnSaleTotals(i);
 
             return p;
-            // End of Method get_IRPrnSaleTotals
         }
         // End of get_IRPrnSaleTotals
 
@@ -3468,7 +3205,6 @@ public AxOICFiscalPrinter() :
             decimal p = this.ocx.get_IRPrnReturnTotals(0);
 
             return p;
-            // End of Method get_IRPrnReturnTotals
         }
         // End of get_IRPrnReturnTotals
 
@@ -3481,7 +3217,6 @@ public AxOICFiscalPrinter() :
             decimal p = this.ocx.get_IRPrnReturnTotals(i);
 
             return p;
-            // End of Method get_IRPrnReturnTotals
         }
         // End of get_IRPrnReturnTotals
 
@@ -3494,7 +3229,6 @@ public AxOICFiscalPrinter() :
             string p = this.ocx.get_IRTaxRateNames(-1);
 
             return p;
-            // End of Method get_IRTaxRateNames
         }
         // End of get_IRTaxRateNames
 
@@ -3507,7 +3241,6 @@ public AxOICFiscalPrinter() :
             string p = this.ocx.get_IRTaxRateNames(i);
 
             return p;
-            // End of Method get_IRTaxRateNames
         }
         // End of get_IRTaxRateNames
 
@@ -3522,7 +3255,6 @@ public AxOICFiscalPrinter() :
             _ParamList[1] = "";
             System.Reflection.MethodInfo _Method = typeof(OICFiscalPrinterLib.IOICFiscalPrinter).GetMethod("set_IRTaxRateNames");
             _Method.Invoke(this.ocx, _ParamList);
-            // End of set_IRTaxRateNames
         }
         // End of set_IRTaxRateNames
 
@@ -3533,7 +3265,6 @@ public AxOICFiscalPrinter() :
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_IRTaxRateNames", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.set_IRTaxRateNames(i, value);
-            // End of set_IRTaxRateNames
         }
         // End of set_IRTaxRateNames
 
@@ -3546,7 +3277,6 @@ public AxOICFiscalPrinter() :
             string p = this.ocx.get_IRTaxRateInfos(-1);
 
             return p;
-            // End of Method get_IRTaxRateInfos
         }
         // End of get_IRTaxRateInfos
 
@@ -3559,7 +3289,6 @@ public AxOICFiscalPrinter() :
             string p = this.ocx.get_IRTaxRateInfos(i);
 
             return p;
-            // End of Method get_IRTaxRateInfos
         }
         // End of get_IRTaxRateInfos
 
@@ -3574,7 +3303,6 @@ public AxOICFiscalPrinter() :
             _ParamList[1] = "";
             System.Reflection.MethodInfo _Method = typeof(OICFiscalPrinterLib.IOICFiscalPrinter).GetMethod("set_IRTaxRateInfos");
             _Method.Invoke(this.ocx, _ParamList);
-            // End of set_IRTaxRateInfos
         }
         // End of set_IRTaxRateInfos
 
@@ -3585,7 +3313,6 @@ public AxOICFiscalPrinter() :
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_IRTaxRateInfos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.set_IRTaxRateInfos(i, value);
-            // End of set_IRTaxRateInfos
         }
         // End of set_IRTaxRateInfos
 
@@ -3598,7 +3325,6 @@ public AxOICFiscalPrinter() :
             double p = ((double) this.ocx.get_IRTaxRates(-1));
 
             return p;
-            // End of Method get_IRTaxRates
         }
         // End of get_IRTaxRates
 
@@ -3611,7 +3337,6 @@ public AxOICFiscalPrinter() :
             double p = ((double) this.ocx.get_IRTaxRates(i));
 
             return p;
-            // End of Method get_IRTaxRates
         }
         // End of get_IRTaxRates
 
@@ -3626,7 +3351,6 @@ public AxOICFiscalPrinter() :
             _ParamList[1] = 0d;
             System.Reflection.MethodInfo _Method = typeof(OICFiscalPrinterLib.IOICFiscalPrinter).GetMethod("set_IRTaxRates");
             _Method.Invoke(this.ocx, _ParamList);
-            // End of set_IRTaxRates
         }
         // End of set_IRTaxRates
 
@@ -3637,7 +3361,6 @@ public AxOICFiscalPrinter() :
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_IRTaxRates", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.set_IRTaxRates(i, value);
-            // End of set_IRTaxRates
         }
         // End of set_IRTaxRates
 
@@ -3650,7 +3373,6 @@ public AxOICFiscalPrinter() :
             string p = this.ocx.get_HeaderTxtSections(-1);
 
             return p;
-            // End of Method get_HeaderTxtSections
         }
         // End of get_HeaderTxtSections
 
@@ -3663,7 +3385,6 @@ public AxOICFiscalPrinter() :
             string p = this.ocx.get_HeaderTxtSections(i);
 
             return p;
-            // End of Method get_HeaderTxtSections
         }
         // End of get_HeaderTxtSections
 
@@ -3678,7 +3399,6 @@ public AxOICFiscalPrinter() :
             _ParamList[1] = "";
             System.Reflection.MethodInfo _Method = typeof(OICFiscalPrinterLib.IOICFiscalPrinter).GetMethod("set_HeaderTxtSections");
             _Method.Invoke(this.ocx, _ParamList);
-            // End of set_HeaderTxtSections
         }
         // End of set_HeaderTxtSections
 
@@ -3689,7 +3409,6 @@ public AxOICFiscalPrinter() :
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_HeaderTxtSections", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.set_HeaderTxtSections(i, value);
-            // End of set_HeaderTxtSections
         }
         // End of set_HeaderTxtSections
 
@@ -3702,7 +3421,6 @@ public AxOICFiscalPrinter() :
             string p = this.ocx.get_ItemTxtSections(-1);
 
             return p;
-            // End of Method get_ItemTxtSections
         }
         // End of get_ItemTxtSections
 
@@ -3715,7 +3433,6 @@ public AxOICFiscalPrinter() :
             string p = this.ocx.get_ItemTxtSections(i);
 
             return p;
-            // End of Method get_ItemTxtSections
         }
         // End of get_ItemTxtSections
 
@@ -3730,7 +3447,6 @@ public AxOICFiscalPrinter() :
             _ParamList[1] = "";
             System.Reflection.MethodInfo _Method = typeof(OICFiscalPrinterLib.IOICFiscalPrinter).GetMethod("set_ItemTxtSections");
             _Method.Invoke(this.ocx, _ParamList);
-            // End of set_ItemTxtSections
         }
         // End of set_ItemTxtSections
 
@@ -3741,7 +3457,6 @@ public AxOICFiscalPrinter() :
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_ItemTxtSections", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.set_ItemTxtSections(i, value);
-            // End of set_ItemTxtSections
         }
         // End of set_ItemTxtSections
 
@@ -3754,7 +3469,6 @@ public AxOICFiscalPrinter() :
             string p = this.ocx.get_FooterTxtSections(-1);
 
             return p;
-            // End of Method get_FooterTxtSections
         }
         // End of get_FooterTxtSections
 
@@ -3767,7 +3481,6 @@ public AxOICFiscalPrinter() :
             string p = this.ocx.get_FooterTxtSections(i);
 
             return p;
-            // End of Method get_FooterTxtSections
         }
         // End of get_FooterTxtSections
 
@@ -3782,7 +3495,6 @@ public AxOICFiscalPrinter() :
             _ParamList[1] = "";
             System.Reflection.MethodInfo _Method = typeof(OICFiscalPrinterLib.IOICFiscalPrinter).GetMethod("set_FooterTxtSections");
             _Method.Invoke(this.ocx, _ParamList);
-            // End of set_FooterTxtSections
         }
         // End of set_FooterTxtSections
 
@@ -3793,7 +3505,6 @@ public AxOICFiscalPrinter() :
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_FooterTxtSections", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.set_FooterTxtSections(i, value);
-            // End of set_FooterTxtSections
         }
         // End of set_FooterTxtSections
 
@@ -3806,7 +3517,6 @@ public AxOICFiscalPrinter() :
             string p = this.ocx.get_CashierTxtSections(-1);
 
             return p;
-            // End of Method get_CashierTxtSections
         }
         // End of get_CashierTxtSections
 
@@ -3819,7 +3529,6 @@ public AxOICFiscalPrinter() :
             string p = this.ocx.get_CashierTxtSections(i);
 
             return p;
-            // End of Method get_CashierTxtSections
         }
         // End of get_CashierTxtSections
 
@@ -3834,7 +3543,6 @@ public AxOICFiscalPrinter() :
             _ParamList[1] = "";
             System.Reflection.MethodInfo _Method = typeof(OICFiscalPrinterLib.IOICFiscalPrinter).GetMethod("set_CashierTxtSections");
             _Method.Invoke(this.ocx, _ParamList);
-            // End of set_CashierTxtSections
         }
         // End of set_CashierTxtSections
 
@@ -3845,7 +3553,6 @@ public AxOICFiscalPrinter() :
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_CashierTxtSections", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.set_CashierTxtSections(i, value);
-            // End of set_CashierTxtSections
         }
         // End of set_CashierTxtSections
 
@@ -3858,7 +3565,6 @@ public AxOICFiscalPrinter() :
             decimal p = this.ocx.get_IRPaymentValues(default(OICFiscalPrinterLib.OICFPPaymentValueType));
 
             return p;
-            // End of Method get_IRPaymentValues
         }
         // End of get_IRPaymentValues
 
@@ -3871,7 +3577,6 @@ public AxOICFiscalPrinter() :
             decimal p = this.ocx.get_IRPaymentValues(i);
 
             return p;
-            // End of Method get_IRPaymentValues
         }
         // End of get_IRPaymentValues
 
@@ -3886,7 +3591,6 @@ public AxOICFiscalPrinter() :
             _ParamList[1] = decimal.Zero;
             System.Reflection.MethodInfo _Method = typeof(OICFiscalPrinterLib.IOICFiscalPrinter).GetMethod("set_IRPaymentValues");
             _Method.Invoke(this.ocx, _ParamList);
-            // End of set_IRPaymentValues
         }
         // End of set_IRPaymentValues
 
@@ -3897,7 +3601,6 @@ public AxOICFiscalPrinter() :
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_IRPaymentValues", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.set_IRPaymentValues(i, value);
-            // End of set_IRPaymentValues
         }
         // End of set_IRPaymentValues
 
@@ -3910,7 +3613,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.AUXPortRead(port, ref data, ref length);
 
             return p;
-            // End of Method AUXPortRead
         }
         // End of AUXPortRead
 
@@ -3923,7 +3625,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.AUXPortReadQueueLength(port, queue, ref length);
 
             return p;
-            // End of Method AUXPortReadQueueLength
         }
         // End of AUXPortReadQueueLength
 
@@ -3936,7 +3637,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.AUXPortReset(port, queue);
 
             return p;
-            // End of Method AUXPortReset
         }
         // End of AUXPortReset
 
@@ -3949,7 +3649,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.AUXPortWrite(port, data);
 
             return p;
-            // End of Method AUXPortWrite
         }
         // End of AUXPortWrite
 
@@ -3962,7 +3661,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.AbortReceipt();
 
             return p;
-            // End of Method AbortReceipt
         }
         // End of AbortReceipt
 
@@ -3973,7 +3671,6 @@ public AxOICFiscalPrinter() :
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("About", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.About();
-            // End of About
         }
         // End of About
 
@@ -3986,7 +3683,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.Beep();
 
             return p;
-            // End of Method Beep
         }
         // End of Beep
 
@@ -3999,7 +3695,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CardReceipt(cardTransaction, 1, true);
 
             return p;
-            // End of Method CardReceipt
         }
         // End of CardReceipt
 
@@ -4012,7 +3707,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CardReceipt(cardTransaction, copyCount, promptUserOnCopy);
 
             return p;
-            // End of Method CardReceipt
         }
         // End of CardReceipt
 
@@ -4025,7 +3719,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CashBalanceReport();
 
             return p;
-            // End of Method CashBalanceReport
         }
         // End of CashBalanceReport
 
@@ -4038,7 +3731,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CashierLogIn(cashierInfo, cashInfo);
 
             return p;
-            // End of Method CashierLogIn
         }
         // End of CashierLogIn
 
@@ -4051,7 +3743,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CashierLogOut();
 
             return p;
-            // End of Method CashierLogOut
         }
         // End of CashierLogOut
 
@@ -4068,7 +3759,6 @@ public AxOICFiscalPrinter() :
             bool p = ((bool) _Method.Invoke(this.ocx, _ParamList));
 
             return p;
-            // End of Method CashierShiftReport
         }
         // End of CashierShiftReport
 
@@ -4081,7 +3771,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CashierShiftReport(shiftInfo, cashierInfo);
 
             return p;
-            // End of Method CashierShiftReport
         }
         // End of CashierShiftReport
 
@@ -4094,7 +3783,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CashierShiftReportEx(cashierReport);
 
             return p;
-            // End of Method CashierShiftReportEx
         }
         // End of CashierShiftReportEx
 
@@ -4107,7 +3795,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CashPaid(valuie, payType);
 
             return p;
-            // End of Method CashPaid
         }
         // End of CashPaid
 
@@ -4120,7 +3807,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CashReport();
 
             return p;
-            // End of Method CashReport
         }
         // End of CashReport
 
@@ -4133,7 +3819,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.ChangeLoginInfo(newCashierInfo, newCashInfo);
 
             return p;
-            // End of Method ChangeLoginInfo
         }
         // End of ChangeLoginInfo
 
@@ -4144,7 +3829,6 @@ public AxOICFiscalPrinter() :
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Close", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.Close();
-            // End of Close
         }
         // End of Close
 
@@ -4157,7 +3841,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CloseNonFiscalPrintout(printoutID, systemNumber, lines);
 
             return p;
-            // End of Method CloseNonFiscalPrintout
         }
         // End of CloseNonFiscalPrintout
 
@@ -4176,7 +3859,6 @@ public AxOICFiscalPrinter() :
             bool p = ((bool) _Method.Invoke(this.ocx, _ParamList));
 
             return p;
-            // End of Method CloseReceipt
         }
         // End of CloseReceipt
 
@@ -4189,7 +3871,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CloseReceipt(totalSale, paid, discount, discountType);
 
             return p;
-            // End of Method CloseReceipt
         }
         // End of CloseReceipt
 
@@ -4208,7 +3889,6 @@ public AxOICFiscalPrinter() :
             bool p = ((bool) _Method.Invoke(this.ocx, _ParamList));
 
             return p;
-            // End of Method CloseReceiptEx
         }
         // End of CloseReceiptEx
 
@@ -4221,7 +3901,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CloseReceiptEx(totalSale, payment, discount, discountType);
 
             return p;
-            // End of Method CloseReceiptEx
         }
         // End of CloseReceiptEx
 
@@ -4234,7 +3913,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CloseReceiptEx2(receiptSummary);
 
             return p;
-            // End of Method CloseReceiptEx2
         }
         // End of CloseReceiptEx2
 
@@ -4252,7 +3930,6 @@ public AxOICFiscalPrinter() :
             bool p = ((bool) _Method.Invoke(this.ocx, _ParamList));
 
             return p;
-            // End of Method CloseReceiptExIR
         }
         // End of CloseReceiptExIR
 
@@ -4265,7 +3942,6 @@ public AxOICFiscalPrinter() :
             bool p = this.ocx.CloseReceiptExIR(totalSale, discount, discountType);
 
             return p;
-            // End of Method CloseReceiptExIR
         }
         // End of CloseReceiptExIR
 
@@ -4278,7 +3954,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICFPAmount p = this.ocx.CreateAmount();
 
             return p;
-            // End of Method CreateAmount
         }
         // End of CreateAmount
 
@@ -4291,7 +3966,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICFPCardTransaction p = this.ocx.CreateCardTransaction();
 
             return p;
-            // End of Method CreateCardTransaction
         }
         // End of CreateCardTransaction
 
@@ -4304,7 +3978,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICFPCashierReport p = this.ocx.CreateCashierReport();
 
             return p;
-            // End of Method CreateCashierReport
         }
         // End of CreateCashierReport
 
@@ -4317,7 +3990,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICFPFiscalMemoryRecord p = this.ocx.CreateFiscalMemoryRecord();
 
             return p;
-            // End of Method CreateFiscalMemoryRecord
         }
         // End of CreateFiscalMemoryRecord
 
@@ -4330,7 +4002,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICPrnInfo p = this.ocx.CreatePrnInfo();
 
             return p;
-            // End of Method CreatePrnInfo
         }
         // End of CreatePrnInfo
 
@@ -4343,7 +4014,6 @@ public AxOICFiscalPrinter() :
             OICFiscalPrinterLib.OICFPReceipt p = this.ocx.CreateReceipt();
 
             return p;
-            // End of Method CreateReceipt
         }
         // End of CreateReceipt
 
@@ -5072,7 +4742,6 @@ public AxOICFiscalPrinter() :
             catch (System.Exception)
             {
             }
-            // End of try-catch block
         }
     }
     // End of AxOICFiscalPrinter
