@@ -2030,7 +2030,7 @@ public AxOICFiscalPrinter() :
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DailyReportEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             object[] _ParamList = new object[1];
-            _ParamList[0] = new System.DateTime(0L);
+            _ParamList[0] = System.DateTime.MinValue;
             System.Reflection.MethodInfo _Method = typeof(OICFiscalPrinterLib.IOICFiscalPrinter).GetMethod("DailyReportEx");
             bool p = ((bool) _Method.Invoke(this.ocx, _ParamList));
 
